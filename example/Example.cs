@@ -1,0 +1,8 @@
+#:project ../src
+var recognizer = new DragRecognizer ();
+recognizer.OnGesture += gesture => Console.WriteLine (gesture.State);
+var gesture = recognizer.CreateGesture ();
+foreach (var state in args)
+	gesture.State = Enum.Parse<GestureRecognitionState> (state);
+
+class DragRecognizer : ContinuousGestureRecognizer<ContinuousGesture> {}

@@ -1,0 +1,7 @@
+public enum GestureRecognitionState
+{
+	Possible,
+	Started,
+	Ended,
+	Failed
+}

@@ -1,6 +1,6 @@
 #:project ../src
 var recognizer = new DragRecognizer ();
-recognizer.OnGesture += gesture => Console.WriteLine (gesture.State);
+recognizer.OnGesture += reported => Console.WriteLine (reported.State);
 var gesture = recognizer.CreateGesture ();
 foreach (var state in args)
 	gesture.State = Enum.Parse<GestureRecognitionState> (state);
